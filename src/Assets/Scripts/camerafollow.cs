@@ -1,0 +1,14 @@
+using UnityEngine;
+public partial class camerafollow : MonoBehaviour 
+{
+    void Start () 
+    {
+    }
+
+    void Update () 
+    {
+        this.transform.position = new Vector3 (player.transform.position.x, 
+                                               player.transform.position.y + 10, 
+                                               player.transform.position.z - 10);
+    }
+}
