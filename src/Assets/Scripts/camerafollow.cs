@@ -1,6 +1,8 @@
 using UnityEngine;
 public partial class camerafollow : MonoBehaviour 
 {
+    public GameObject player;
+
     void Start () 
     {
     }

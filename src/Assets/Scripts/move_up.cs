@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class move_up : MonoBehaviour 
 {
+    public float turn_speed, move_speed;
+
     void Start () 
     {
     }
