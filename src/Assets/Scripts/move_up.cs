@@ -17,7 +17,7 @@ public partial class move_up : MonoBehaviour
     void Update () 
     {
         if (Input.GetKey (KeyCode.Space))
-            transform.Translate (Vector3.up * Time.deltaTime * 10f);
+            transform.Translate (Vector3.up * Time.deltaTime * move_speed);
         if (Input.GetKey (KeyCode.W))
             transform.Translate(Vector3.forward * Time.deltaTime * move_speed, Space.World);
         if (Input.GetKey (KeyCode.A)) 
