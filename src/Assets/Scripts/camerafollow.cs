@@ -1,5 +1,5 @@
 using UnityEngine;
-public partial class camerafollow : MonoBehaviour 
+public class camerafollow : MonoBehaviour 
 {
     public GameObject player;
 

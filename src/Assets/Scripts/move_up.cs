@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class move_up : MonoBehaviour 
+public class move_up : MonoBehaviour 
 {
     public float turn_speed, move_speed;
 
